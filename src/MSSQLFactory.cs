@@ -12,9 +12,7 @@ namespace SQLServerProvider
             // SQL Server default.
             if (!string.IsNullOrEmpty(entityType) && Providers.Any(p => p.Name == entityType))
             {
-                // The matched name is also passed to Type.GetType, which returns null if it cannot
-                // resolve it.
-                return (DbProvider)Activator.CreateInstance(Type.GetType(entityType));
+                return (DbProvider)Activator.CreateInstance(Providers.First(p => p.Name == entityType).GetType());
             }
 
             return new MSSQL();
