@@ -3,7 +3,7 @@ using System;
 namespace Kids.Entities
 {
     /// <summary>
-    /// Base of stored entities; ID is the key, a new Guid string unless one is given.
+    /// Base of stored entities, keyed by ID.
     /// </summary>
     public class Entity
     {
