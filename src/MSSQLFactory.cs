@@ -6,13 +6,13 @@ namespace SQLServerProvider
 {
     public class MSSQLFactory : ProviderFactory
     {
-        public override DbProvider CreateProvider(string entityType)
+        public override DbProvider CreateProvider(string providerName)
         {
             // Null or empty names, and names no registered provider matches, fall through to the
             // SQL Server default.
-            if (!string.IsNullOrEmpty(entityType) && Providers.Any(p => p.Name == entityType))
+            if (!string.IsNullOrEmpty(providerName) && Providers.Any(p => p.Name == providerName))
             {
-                return (DbProvider)Activator.CreateInstance(Providers.First(p => p.Name == entityType).GetType());
+                return (DbProvider)Activator.CreateInstance(Providers.First(p => p.Name == providerName).GetType());
             }
 
             return new MSSQL();

@@ -24,6 +24,6 @@ namespace Kid.Providers
     {
         public List<DbProvider> Providers { get; } = new List<DbProvider>();
 
-        public abstract DbProvider CreateProvider(string entityType);
+        public abstract DbProvider CreateProvider(string providerName);
     }
 }
